@@ -6,7 +6,7 @@ public class SplashTests {
 		var splash = new Splash();
 		Application.loadedLevel = 0;
 		Time.deltaTime = 0;
-		Splash.g = 8.3f;
+		Splash.timer = 8.3f;
 		splash.Update();
 		Assert.Equal(0, Application.loadedLevel);
 		Time.deltaTime = 0.1f;
@@ -18,9 +18,9 @@ public class SplashTests {
 		var advert = new AdmobInterstitial();
 		advert.Awake();
 		advert.Update();
-		Assert.Equal(8.3f, Splash.g);
-		Splash.g = 0;
+		Assert.Equal(8.3f, Splash.timer);
+		Splash.timer = 0;
 		advert.Update();
-		Assert.Equal(0, Splash.g);
+		Assert.Equal(0, Splash.timer);
 	}
 }
